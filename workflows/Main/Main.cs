@@ -1,0 +1,6 @@
+namespace Download_Arquivos
+{
+    public class Main : global::System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Download_Arquivos
+{
+    public class seq_ExtracaoDeDados : global::System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Download_Arquivos
+{
+    public class seq_downloadArquivos : global::System.Activities.Activity
+    {
+    }
+}
